@@ -465,7 +465,7 @@ namespace Obscure
 
         private void button_DefaultHeightShort_Click(object sender, EventArgs e)
         {
-            height = defaultHeightShort;
+            height = userHeightShort;
             doResize(width, height);
         }
 
@@ -485,7 +485,7 @@ namespace Obscure
         private void button_DefaultWidthNarrow_Click(object sender, EventArgs e)
         {
             Trace.WriteLine("(3) ClientSize:  " + ClientSize.ToString());
-            width = defaultWidthNarrow;
+            width = userWidthNarrow;
             doResize(width, height);
             Trace.WriteLine("(4) ClientSize:  " + ClientSize.ToString());
             Trace.WriteLine("--------------------------");
@@ -511,6 +511,10 @@ namespace Obscure
             userWidthNarrow = defaultWidthNarrow;
 
             SaveFormSettingDefaults();
+            // Called with null arguments to set the checkmarks and the timer, as OpenDecisions does.
+            stepToolStripMenuItem5_Click(null, null);
+            repeatToolStripMenuItem1_Click(null, null);
+            cursorToolStripMenuItem_Click(null, null);
         }
 
         private void SaveFormSettingDefaults()
