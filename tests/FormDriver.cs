@@ -103,7 +103,7 @@ namespace Obscure.Tests
         /// Raises the ticks that a running timer would, with the window's messages handled between
         /// them as the message loop does; a stopped timer gets none.
         /// </summary>
-        internal void Tick(int ticks)
+        private void Tick(int ticks)
         {
             for (int i = 0; i < ticks && Timer.Enabled; i++)
             {
