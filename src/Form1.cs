@@ -129,7 +129,7 @@ namespace Obscure
             doResize(width, height);
             topX = clientOrigin.X;
             topY = clientOrigin.Y;
-            Location = this.PointToClient(clientOrigin);
+            Location = clientOrigin;
 
             ignoreEvent = false;
             Trace.WriteLine("defaultHeightShort:  " + defaultHeightShort);
