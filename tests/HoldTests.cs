@@ -5,7 +5,7 @@ using Xunit;
 namespace Obscure.Tests
 {
     /// <summary>
-    /// Jobs 2, 3 and 4: holding a chevron, an arrow or a key moves or sizes the window by the step
+    /// Holding a chevron, an arrow or a key moves or sizes the window by the step
     /// on each tick, and letting go stops it.
     /// </summary>
     public class HoldTests

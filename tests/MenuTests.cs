@@ -7,7 +7,7 @@ using Xunit;
 namespace Obscure.Tests
 {
     /// <summary>
-    /// Jobs 5, 6, 9, 10, 11 and 12: the jump and reset buttons, and the Options and Help menus.
+    /// The jump and reset buttons, and the Options and Help menus.
     /// </summary>
     public class MenuTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Obscure.Tests
 {
     /// <summary>
-    /// Jobs 1, 7, 8 and 13: where and how the window opens, and what it takes from the last run.
+    /// Where and how the window opens, and what it takes from the last run.
     /// </summary>
     public class StartTests
     {
