@@ -833,7 +833,7 @@ namespace Obscure
 
         private void repeatToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            SaveRepeat(defaultWidthMedium);
+            SaveRepeat(250);
             RepeatUncheckAllMenuItems();
             repeatToolStripMenuItem2.Checked = true;
         }
