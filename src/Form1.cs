@@ -169,7 +169,7 @@ namespace Obscure
                 case 2: stepToolStripMenuItem2.Checked = true; break;
                 case 3: stepToolStripMenuItem3.Checked = true; break;
                 case 4: stepToolStripMenuItem4.Checked = true; break;
-                case 6: stepToolStripMenuItem5.Checked = true; break;
+                case defaultStep: stepToolStripMenuItem5.Checked = true; break;
                 case 8: stepToolStripMenuItem6.Checked = true; break;
                 case 10: stepToolStripMenuItem7.Checked = true; break;
                 case 15: stepToolStripMenuItem8.Checked = true; break;
@@ -765,7 +765,7 @@ namespace Obscure
 
         private void stepToolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            step = 6;
+            step = defaultStep;
             StepUncheckAllMenuItems();
             stepToolStripMenuItem5.Checked = true;
         }
