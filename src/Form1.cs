@@ -255,14 +255,14 @@ namespace Obscure
         /// (87,10), the result is (500+16, 300+16) = (516,316). If the name matches no control, or
         /// more than one, buttonsOrigin stays as it was.
         /// </summary>
-        private void followButton(Point pnt, string str)
+        private void followButton(Point pnt, string buttonName)
         {
-            Control[] followButton;
+            Control[] foundButtons;
 
-            followButton = groupBox1.Controls.Find(str, true);
-            if (followButton.Length == 1)
+            foundButtons = groupBox1.Controls.Find(buttonName, true);
+            if (foundButtons.Length == 1)
             {
-                buttonsOrigin = followButton[0].PointToScreen(pnt);
+                buttonsOrigin = foundButtons[0].PointToScreen(pnt);
                 buttonsOrigin.X -= pnt.X - centeringOffsetX;
                 buttonsOrigin.Y -= pnt.Y - centeringOffsetY;
             }
